@@ -23,8 +23,7 @@ public static class Scene
 			if ( arg != "click" ) emitter.particles = arg.Split ( ',' ).Select ( ( energy , i ) => new Particle { position = new Vector3 ( i , 0 , 0 ) , energy = float.Parse ( energy ) } ).ToArray ( ) ;
 			preview.Update ( ) ;
 			camera.Update ( ) ;
-			// ParticleHit reads particle 0.
-			if ( emitter.particleCount > 0 ) hit.LateUpdate ( ) ;
+			hit.LateUpdate ( ) ;
 			splash.LateUpdate ( ) ;
 			Console.WriteLine ( "rain " + rain.activeSelf + ", snow " + snow.activeSelf + ", camera at " + camera.transform.position ) ;
 		}

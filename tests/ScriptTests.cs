@@ -22,7 +22,7 @@ public class ScriptTests
 	[Fact]
 	public void HitOnlyAboveMaxEnergy ( )
 	{
-		var output = Run ( "6 5" ) ;
+		var output = Run ( "click 6 5" ) ;
 		Assert.Contains ( "is6\nHit Surface." , output ) ;
 		Assert.Contains ( "is5\nrain" , output ) ;
 	}
